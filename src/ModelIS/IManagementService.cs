@@ -1,0 +1,6 @@
+namespace ModelIS {
+    public interface IManagementService {
+        
+        event System.EventHandler<ServerExceptionEventArgs> OnServerException;
+    }
+}

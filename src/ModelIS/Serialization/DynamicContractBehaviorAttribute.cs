@@ -1,0 +1,4 @@
+namespace ModelIS.Serialization {
+    public class DynamicContractBehaviorAttribute : System.Attribute {
+    }
+}
