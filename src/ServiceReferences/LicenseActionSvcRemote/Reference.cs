@@ -75,12 +75,11 @@ namespace JALVIVIK.DleWebService.LicenseActionSvcRemote {
         }
         
         public string runCommand(string command) {
-            System.EventHandler<ModelIS.ServerExceptionEventArgs> serverExceptionEvent;
             try {
                 return base.Channel.runCommand(command);
             }
             catch (System.Exception e) {
-                serverExceptionEvent = _OnServerException;
+                System.EventHandler<ModelIS.ServerExceptionEventArgs> serverExceptionEvent = _OnServerException;
                 if (serverExceptionEvent != null)     
                 {
                     ModelIS.ServerExceptionEventArgs eventArgs = new ModelIS.ServerExceptionEventArgs(e);
@@ -95,12 +94,11 @@ namespace JALVIVIK.DleWebService.LicenseActionSvcRemote {
         }
         
         public async System.Threading.Tasks.Task<string> runCommandAsync(string command) {
-            System.EventHandler<ModelIS.ServerExceptionEventArgs> serverExceptionEvent;
             try {
                 return await base.Channel.runCommandAsync(command);
             }
             catch (System.Exception e) {
-                serverExceptionEvent = _OnServerException;
+                System.EventHandler<ModelIS.ServerExceptionEventArgs> serverExceptionEvent = _OnServerException;
                 if (serverExceptionEvent != null)     
                 {
                     ModelIS.ServerExceptionEventArgs eventArgs = new ModelIS.ServerExceptionEventArgs(e);
